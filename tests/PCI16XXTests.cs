@@ -9,6 +9,11 @@ namespace Tests
         [Fact]
         public void OpenBoard_gives_null_without_a_board_or_for_a_bad_index()
         {
+            PCI16XX board = PCI16XX.OpenBoard(0);
+            uint configuration = 0;
+            Assert.Equal(0, board.CloseBoard());
+            Assert.NotEqual(0, board.GetPortConfiguration(0, ref configuration));
+
             Assert.Equal(1, PCI16XX.GetBoardNumber());
             Assert.Null(PCI16XX.OpenBoard(1));
             Assert.Null(PCI16XX.OpenBoard(-1));

@@ -47,6 +47,7 @@ namespace PCI16XXExample
 			Console.WriteLine("Get1DigitalOutputStatus(32): " + ret + ", output " + status);
 			Console.WriteLine("Set32DigitalOutputsOff(1, 0xFFFFFFFF): " + board.Set32DigitalOutputsOff(1, 0xFFFFFFFF));
 			Console.WriteLine("SetDigitalOutputMemoryOff: " + board.SetDigitalOutputMemoryOff());
+			Console.WriteLine("CloseBoard: " + board.CloseBoard());
 		}
 	}
 }

@@ -3,7 +3,7 @@ using System;
 namespace PCI16XX_NET
 {
 	/// <summary>
-	/// Instances only come from OpenBoard, so handle is always one returned by a successful open.
+	/// Instances only come from OpenBoard, so handle is one returned by a successful open until CloseBoard.
 	/// </summary>
 	public class PCI16XX
 	{
@@ -16,14 +16,25 @@ namespace PCI16XX_NET
 		}
 
 		/// <summary>
-		/// The finalizer is the only place that closes the board, so the handle stays open until
-		/// garbage collection finalizes the object.
+		/// Closes a board that CloseBoard did not close, once garbage collection finalizes the object.
 		/// </summary>
 		~PCI16XX()
 		{
 			DllImport.i_PCI16XX_CloseBoard(handle);
 			index = -1;
 			handle = IntPtr.Zero;
+		}
+
+		/// <summary>
+		/// Closes the board now; the object holds no handle afterwards.
+		/// </summary>
+		public int CloseBoard()
+		{
+			int ret = DllImport.i_PCI16XX_CloseBoard(handle);
+			index = -1;
+			handle = IntPtr.Zero;
+			GC.SuppressFinalize(this);
+			return ret;
 		}
 
 		public static PCI16XX OpenBoard(int index)
