@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using PCI16XX_NET;
@@ -50,6 +51,18 @@ namespace Tests
             Assert.Equal("96", Find("digitalOutputNumberLabel").Text);
             Assert.Equal(0u, Configuration(2));
             Assert.True(Find("inputPictureBox95").Visible);
+        }
+
+        [Fact]
+        public void Closing_the_form_closes_its_board()
+        {
+            uint configuration = 0;
+            form.Show();
+            PCI16XX formBoard = (PCI16XX)form.GetType().GetField("board", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+            form.Close();
+
+            Assert.NotEqual(0, formBoard.GetPortConfiguration(0, ref configuration));
         }
 
         [Fact]

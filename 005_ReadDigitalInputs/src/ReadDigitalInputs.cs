@@ -461,6 +461,12 @@ namespace ReadDigitalInputs
 				{
 					components.Dispose();
 				}
+				// Closes the board opened on load, after the timer that reads it is gone.
+				if (board != null)
+				{
+					board.CloseBoard();
+					board = null;
+				}
 			}
 			// Runs in both the disposing and finalizer paths, so the base form always releases its
 			// own handles.
