@@ -11,7 +11,9 @@ namespace Tests
         public void OpenBoard_gives_null_for_a_bad_index_or_a_refused_open()
         {
             Assert.Equal(1, PCI1032.GetBoardNumber());
-            Assert.NotNull(PCI1032.OpenBoard(0));
+            PCI1032 board = PCI1032.OpenBoard(0);
+            Assert.Equal(0, board.CloseBoard());
+            Assert.NotEqual(0, board.StopEventLogic());
             Assert.Null(PCI1032.OpenBoard(1));
             Assert.Null(PCI1032.OpenBoard(2));
             Assert.Null(PCI1032.OpenBoard(-1));

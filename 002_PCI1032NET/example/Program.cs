@@ -44,6 +44,7 @@ namespace PCI1032Example
             Console.ReadLine();
             Console.WriteLine("StopEventLogic: " + board.StopEventLogic());
             Console.WriteLine("ResetBoardIntRoutine: " + board.ResetBoardIntRoutine());
+            Console.WriteLine("CloseBoard: " + board.CloseBoard());
         }
     }
 }

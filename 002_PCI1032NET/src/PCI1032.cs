@@ -45,20 +45,26 @@ namespace PCI1032_NET
         #region Cleanup
         ~PCI1032()
         {
-            // Runs even when the board was never opened or already closed, passing whatever handle
-            // is stored.
+            // Closes a board that CloseBoard did not close.
             DllImport.i_PCI1032_CloseBoard(handle);
             index = -1;
             handle = IntPtr.Zero;
+        }
+
+        public Int32 CloseBoard()
+        {
+            Int32 retVal = DllImport.i_PCI1032_CloseBoard(handle);
+            index = -1;
+            handle = IntPtr.Zero;
+            GC.SuppressFinalize(this);
+            return (retVal);
         }
         #endregion Cleanup
 
         public static PCI1032 OpenBoard(int index)
         {
             IntPtr deviceHandle = IntPtr.Zero;
-            // An index equal to boardCount still passes this check and is left to the DLL to
-            // refuse.
-            if(index < 0 || index > boardCount)
+            if(index < 0 || index >= boardCount)
             {
                 Console.WriteLine("index not valid");
                 
@@ -73,7 +79,7 @@ namespace PCI1032_NET
             }
 
             // Only the private constructor builds instances, so every object holds a handle the
-            // DLL returned.
+            // DLL returned until CloseBoard.
             return new PCI1032()
             {
                 index = index,
