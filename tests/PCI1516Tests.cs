@@ -10,7 +10,11 @@ namespace Tests
         [Fact]
         public void OpenBoard_gives_null_without_a_board_or_for_a_bad_index()
         {
-            Assert.NotNull(PCI1516.OpenBoard(0));
+            PCI1516 board = PCI1516.OpenBoard(0);
+            byte status = 0;
+            Assert.Equal(0, board.CloseBoard());
+            Assert.NotEqual(0, board.Get8DigitalOutputsStatus(ref status));
+
             Assert.Null(PCI1516.OpenBoard(1));
             Assert.Null(PCI1516.OpenBoard(-1));
             Environment.SetEnvironmentVariable("PCI1516_BOARDS", "0");

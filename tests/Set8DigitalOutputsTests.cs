@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using PCI1516_NET;
 using Xunit;
@@ -42,6 +43,18 @@ namespace Tests
             for (int i = 0; i < 8; i++)
                 Assert.Equal(i == 0 || i == 2, Box("output" + i + "CheckBox").Checked);
             Assert.False(Box("outputMemoryCheckBox").Checked);
+        }
+
+        [Fact]
+        public void Closing_the_form_closes_its_board()
+        {
+            byte status = 0;
+            form.Show();
+            PCI1516 formBoard = (PCI1516)form.GetType().GetField("board", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+            form.Close();
+
+            Assert.NotEqual(0, formBoard.Get8DigitalOutputsStatus(ref status));
         }
 
         [Fact]

@@ -221,6 +221,11 @@ namespace Set8DigitalOutputs
             {
                 components.Dispose();
             }
+            if (disposing && (board != null))
+            {
+                board.CloseBoard();
+                board = null;
+            }
             base.Dispose(disposing);
         }
 

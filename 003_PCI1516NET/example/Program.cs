@@ -41,6 +41,7 @@ namespace PCI1516Example
             retVal = board.ReadWatchdogStatus(ref value);
             Console.WriteLine("ReadWatchdogStatus after 600 ms: " + retVal + ", status " + value);
             Console.WriteLine("StopAndReleaseWatchdog: " + board.StopAndReleaseWatchdog());
+            Console.WriteLine("CloseBoard: " + board.CloseBoard());
         }
     }
 }

@@ -12,7 +12,7 @@ namespace PCI1516_NET
 
         /// <summary>
         /// Position of the board in the driver's enumeration. It is -1 until OpenBoard sets it, and
-        /// the finalizer sets it back to -1.
+        /// CloseBoard or the finalizer sets it back to -1.
         /// </summary>
         private int index;
         /// <summary>
@@ -41,12 +41,26 @@ namespace PCI1516_NET
         /// </summary>
         ~PCI1516()
         {
-            // Closes the board when the object is collected. This runs on the finalizer thread at
-            // an unpredictable time, and the returned code is discarded.
+            // Closes the board, unless CloseBoard did, when the object is collected. This runs on
+            // the finalizer thread at an unpredictable time, and the returned code is discarded.
             DllImport.i_PCI1516_CloseBoard(handle);
             // Puts the fields back in the not-opened state they had before OpenBoard filled them.
             index = -1;
             handle = IntPtr.Zero;
+        }
+
+        /// <summary>
+        /// Close the board now instead of waiting for the destructor
+        /// </summary>
+        /// <returns>DAQ2500 error code  (see DAQC2500 manual)</returns>
+        public int CloseBoard()
+        {
+            int retVal = DllImport.i_PCI1516_CloseBoard(handle);
+            // Same not-opened state as after the destructor, which then no longer runs.
+            index = -1;
+            handle = IntPtr.Zero;
+            GC.SuppressFinalize(this);
+            return retVal;
         }
 
 
