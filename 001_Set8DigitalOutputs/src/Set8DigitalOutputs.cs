@@ -21,14 +21,14 @@ namespace Set8DigitalOutputs
         /// </summary>
         private bool locked;
 
-        internal System.Windows.Forms.GroupBox GroupBox4;
+        internal System.Windows.Forms.GroupBox outputsGroupBox;
         internal System.Windows.Forms.CheckBox output3CheckBox;
         internal System.Windows.Forms.CheckBox output2CheckBox;
         internal System.Windows.Forms.CheckBox output1CheckBox;
         internal System.Windows.Forms.CheckBox output0CheckBox;
         internal System.Windows.Forms.CheckBox outputMemoryCheckBox;
-        internal System.Windows.Forms.GroupBox GroupBox;
-        internal System.Windows.Forms.Label Label1;
+        internal System.Windows.Forms.GroupBox informationsGroupBox;
+        internal System.Windows.Forms.Label informationsLabel;
         internal System.Windows.Forms.CheckBox output7CheckBox;
         internal System.Windows.Forms.CheckBox output6CheckBox;
         internal System.Windows.Forms.CheckBox output5CheckBox;
@@ -232,7 +232,7 @@ namespace Set8DigitalOutputs
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Set8DigitalOutputs));
-            this.GroupBox4 = new System.Windows.Forms.GroupBox();
+            this.outputsGroupBox = new System.Windows.Forms.GroupBox();
             this.output7CheckBox = new System.Windows.Forms.CheckBox();
             this.output6CheckBox = new System.Windows.Forms.CheckBox();
             this.output3CheckBox = new System.Windows.Forms.CheckBox();
@@ -242,29 +242,29 @@ namespace Set8DigitalOutputs
             this.output1CheckBox = new System.Windows.Forms.CheckBox();
             this.output0CheckBox = new System.Windows.Forms.CheckBox();
             this.outputMemoryCheckBox = new System.Windows.Forms.CheckBox();
-            this.GroupBox = new System.Windows.Forms.GroupBox();
-            this.Label1 = new System.Windows.Forms.Label();
-            this.GroupBox4.SuspendLayout();
-            this.GroupBox.SuspendLayout();
+            this.informationsGroupBox = new System.Windows.Forms.GroupBox();
+            this.informationsLabel = new System.Windows.Forms.Label();
+            this.outputsGroupBox.SuspendLayout();
+            this.informationsGroupBox.SuspendLayout();
             this.SuspendLayout();
             // 
-            // GroupBox4
+            // outputsGroupBox
             // 
-            this.GroupBox4.Controls.Add(this.output7CheckBox);
-            this.GroupBox4.Controls.Add(this.output6CheckBox);
-            this.GroupBox4.Controls.Add(this.output3CheckBox);
-            this.GroupBox4.Controls.Add(this.output5CheckBox);
-            this.GroupBox4.Controls.Add(this.output2CheckBox);
-            this.GroupBox4.Controls.Add(this.output4CheckBox);
-            this.GroupBox4.Controls.Add(this.output1CheckBox);
-            this.GroupBox4.Controls.Add(this.output0CheckBox);
-            this.GroupBox4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.GroupBox4.Location = new System.Drawing.Point(12, 89);
-            this.GroupBox4.Name = "GroupBox4";
-            this.GroupBox4.Size = new System.Drawing.Size(284, 72);
-            this.GroupBox4.TabIndex = 2;
-            this.GroupBox4.TabStop = false;
-            this.GroupBox4.Text = "Outputs";
+            this.outputsGroupBox.Controls.Add(this.output7CheckBox);
+            this.outputsGroupBox.Controls.Add(this.output6CheckBox);
+            this.outputsGroupBox.Controls.Add(this.output3CheckBox);
+            this.outputsGroupBox.Controls.Add(this.output5CheckBox);
+            this.outputsGroupBox.Controls.Add(this.output2CheckBox);
+            this.outputsGroupBox.Controls.Add(this.output4CheckBox);
+            this.outputsGroupBox.Controls.Add(this.output1CheckBox);
+            this.outputsGroupBox.Controls.Add(this.output0CheckBox);
+            this.outputsGroupBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.outputsGroupBox.Location = new System.Drawing.Point(12, 89);
+            this.outputsGroupBox.Name = "outputsGroupBox";
+            this.outputsGroupBox.Size = new System.Drawing.Size(284, 72);
+            this.outputsGroupBox.TabIndex = 2;
+            this.outputsGroupBox.TabStop = false;
+            this.outputsGroupBox.Text = "Outputs";
             // 
             // output7CheckBox
             // 
@@ -375,43 +375,43 @@ namespace Set8DigitalOutputs
             this.outputMemoryCheckBox.UseVisualStyleBackColor = true;
             this.outputMemoryCheckBox.CheckedChanged += new System.EventHandler(this.outputMemoryCheckBox_CheckedChanged);
             // 
-            // GroupBox
+            // informationsGroupBox
             // 
-            this.GroupBox.Controls.Add(this.Label1);
-            this.GroupBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.GroupBox.ForeColor = System.Drawing.SystemColors.ActiveCaption;
-            this.GroupBox.Location = new System.Drawing.Point(12, 12);
-            this.GroupBox.Name = "GroupBox";
-            this.GroupBox.Size = new System.Drawing.Size(284, 48);
-            this.GroupBox.TabIndex = 0;
-            this.GroupBox.TabStop = false;
-            this.GroupBox.Text = "Informations";
+            this.informationsGroupBox.Controls.Add(this.informationsLabel);
+            this.informationsGroupBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.informationsGroupBox.ForeColor = System.Drawing.SystemColors.ActiveCaption;
+            this.informationsGroupBox.Location = new System.Drawing.Point(12, 12);
+            this.informationsGroupBox.Name = "informationsGroupBox";
+            this.informationsGroupBox.Size = new System.Drawing.Size(284, 48);
+            this.informationsGroupBox.TabIndex = 0;
+            this.informationsGroupBox.TabStop = false;
+            this.informationsGroupBox.Text = "Informations";
             // 
-            // Label1
+            // informationsLabel
             // 
-            this.Label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            this.Label1.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.Label1.Location = new System.Drawing.Point(8, 24);
-            this.Label1.Name = "Label1";
-            this.Label1.Size = new System.Drawing.Size(264, 16);
-            this.Label1.TabIndex = 0;
-            this.Label1.Text = "Enables you to control the digital outputs of the board.";
+            this.informationsLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.informationsLabel.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.informationsLabel.Location = new System.Drawing.Point(8, 24);
+            this.informationsLabel.Name = "informationsLabel";
+            this.informationsLabel.Size = new System.Drawing.Size(264, 16);
+            this.informationsLabel.TabIndex = 0;
+            this.informationsLabel.Text = "Enables you to control the digital outputs of the board.";
             // 
             // Set8DigitalOutputs
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(307, 172);
-            this.Controls.Add(this.GroupBox4);
+            this.Controls.Add(this.outputsGroupBox);
             this.Controls.Add(this.outputMemoryCheckBox);
-            this.Controls.Add(this.GroupBox);
+            this.Controls.Add(this.informationsGroupBox);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "Set8DigitalOutputs";
             this.Text = "Set 8 digital outputs";
             this.Load += new System.EventHandler(this.Set8DigitalOutputs_Load);
-            this.GroupBox4.ResumeLayout(false);
-            this.GroupBox4.PerformLayout();
-            this.GroupBox.ResumeLayout(false);
+            this.outputsGroupBox.ResumeLayout(false);
+            this.outputsGroupBox.PerformLayout();
+            this.informationsGroupBox.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
