@@ -85,8 +85,8 @@ namespace Tests
         public void Timer_tick_shows_each_input_of_the_three_ports()
         {
             Inputs.Set("PCI16XX_INPUTS", 0x00000002, 0x80000000, 0x00000001);
-            Color on = Led(Find("pictureBox17"));
-            Color off = Led(Find("pictureBox16"));
+            Color on = Led(Find("statusHighPictureBox"));
+            Color off = Led(Find("statusLowPictureBox"));
             form.Show();
 
             // The designer shows every input on until the first tick has read the board.

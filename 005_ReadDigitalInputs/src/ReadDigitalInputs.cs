@@ -25,12 +25,12 @@ namespace ReadDigitalInputs
 		private System.Windows.Forms.GroupBox helpBox;
 		private System.Windows.Forms.Label helpLabel;
 		private System.Windows.Forms.Label inputLabel0;
-		private System.Windows.Forms.Label label18;
-		private System.Windows.Forms.PictureBox pictureBox17;
-		private System.Windows.Forms.Label label17;
-		private System.Windows.Forms.PictureBox pictureBox16;
+		private System.Windows.Forms.Label statusHighLabel;
+		private System.Windows.Forms.PictureBox statusHighPictureBox;
+		private System.Windows.Forms.Label statusLowLabel;
+		private System.Windows.Forms.PictureBox statusLowPictureBox;
 		private System.Windows.Forms.Label digitalOutputNumberLabel;
-		internal System.Windows.Forms.Label label5;
+		internal System.Windows.Forms.Label digitalOutputNumberTitleLabel;
 		private System.Windows.Forms.Label inputLabel1;
 		private System.Windows.Forms.PictureBox inputPictureBox1;
 		private System.Windows.Forms.PictureBox inputPictureBox2;
@@ -486,11 +486,11 @@ namespace ReadDigitalInputs
 			this.inputPictureBox0 = new System.Windows.Forms.PictureBox();
 			this.helpBox = new System.Windows.Forms.GroupBox();
 			this.digitalOutputNumberLabel = new System.Windows.Forms.Label();
-			this.label5 = new System.Windows.Forms.Label();
-			this.label18 = new System.Windows.Forms.Label();
-			this.pictureBox17 = new System.Windows.Forms.PictureBox();
-			this.label17 = new System.Windows.Forms.Label();
-			this.pictureBox16 = new System.Windows.Forms.PictureBox();
+			this.digitalOutputNumberTitleLabel = new System.Windows.Forms.Label();
+			this.statusHighLabel = new System.Windows.Forms.Label();
+			this.statusHighPictureBox = new System.Windows.Forms.PictureBox();
+			this.statusLowLabel = new System.Windows.Forms.Label();
+			this.statusLowPictureBox = new System.Windows.Forms.PictureBox();
 			this.helpLabel = new System.Windows.Forms.Label();
 			this.inputLabel0 = new System.Windows.Forms.Label();
 			this.inputLabel1 = new System.Windows.Forms.Label();
@@ -685,8 +685,8 @@ namespace ReadDigitalInputs
 			this.inputPictureBox80 = new System.Windows.Forms.PictureBox();
 			((System.ComponentModel.ISupportInitialize)(this.inputPictureBox0)).BeginInit();
 			this.helpBox.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.pictureBox17)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.pictureBox16)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.statusHighPictureBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.statusLowPictureBox)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.inputPictureBox1)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.inputPictureBox2)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.inputPictureBox3)).BeginInit();
@@ -800,11 +800,11 @@ namespace ReadDigitalInputs
 			// helpBox
 			// 
 			this.helpBox.Controls.Add(this.digitalOutputNumberLabel);
-			this.helpBox.Controls.Add(this.label5);
-			this.helpBox.Controls.Add(this.label18);
-			this.helpBox.Controls.Add(this.pictureBox17);
-			this.helpBox.Controls.Add(this.label17);
-			this.helpBox.Controls.Add(this.pictureBox16);
+			this.helpBox.Controls.Add(this.digitalOutputNumberTitleLabel);
+			this.helpBox.Controls.Add(this.statusHighLabel);
+			this.helpBox.Controls.Add(this.statusHighPictureBox);
+			this.helpBox.Controls.Add(this.statusLowLabel);
+			this.helpBox.Controls.Add(this.statusLowPictureBox);
 			this.helpBox.Controls.Add(this.helpLabel);
 			this.helpBox.Location = new System.Drawing.Point(12, 12);
 			this.helpBox.Name = "helpBox";
@@ -821,51 +821,51 @@ namespace ReadDigitalInputs
 			this.digitalOutputNumberLabel.Size = new System.Drawing.Size(0, 13);
 			this.digitalOutputNumberLabel.TabIndex = 6;
 			// 
-			// label5
+			// digitalOutputNumberTitleLabel
 			// 
-			this.label5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-			this.label5.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.label5.Location = new System.Drawing.Point(6, 82);
-			this.label5.Name = "label5";
-			this.label5.Size = new System.Drawing.Size(144, 16);
-			this.label5.TabIndex = 5;
-			this.label5.Text = "Number of digital outputs:";
+			this.digitalOutputNumberTitleLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+			this.digitalOutputNumberTitleLabel.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.digitalOutputNumberTitleLabel.Location = new System.Drawing.Point(6, 82);
+			this.digitalOutputNumberTitleLabel.Name = "digitalOutputNumberTitleLabel";
+			this.digitalOutputNumberTitleLabel.Size = new System.Drawing.Size(144, 16);
+			this.digitalOutputNumberTitleLabel.TabIndex = 5;
+			this.digitalOutputNumberTitleLabel.Text = "Number of digital outputs:";
 			// 
-			// label18
+			// statusHighLabel
 			// 
-			this.label18.AutoSize = true;
-			this.label18.Location = new System.Drawing.Point(211, 55);
-			this.label18.Name = "label18";
-			this.label18.Size = new System.Drawing.Size(75, 13);
-			this.label18.TabIndex = 4;
-			this.label18.Text = "Status 1 (high)";
+			this.statusHighLabel.AutoSize = true;
+			this.statusHighLabel.Location = new System.Drawing.Point(211, 55);
+			this.statusHighLabel.Name = "statusHighLabel";
+			this.statusHighLabel.Size = new System.Drawing.Size(75, 13);
+			this.statusHighLabel.TabIndex = 4;
+			this.statusHighLabel.Text = "Status 1 (high)";
 			// 
-			// pictureBox17
+			// statusHighPictureBox
 			// 
-			this.pictureBox17.Image = global::ReadDigitalInputs.Properties.Resources.led_on;
-			this.pictureBox17.Location = new System.Drawing.Point(188, 52);
-			this.pictureBox17.Name = "pictureBox17";
-			this.pictureBox17.Size = new System.Drawing.Size(17, 16);
-			this.pictureBox17.TabIndex = 3;
-			this.pictureBox17.TabStop = false;
+			this.statusHighPictureBox.Image = global::ReadDigitalInputs.Properties.Resources.led_on;
+			this.statusHighPictureBox.Location = new System.Drawing.Point(188, 52);
+			this.statusHighPictureBox.Name = "statusHighPictureBox";
+			this.statusHighPictureBox.Size = new System.Drawing.Size(17, 16);
+			this.statusHighPictureBox.TabIndex = 3;
+			this.statusHighPictureBox.TabStop = false;
 			// 
-			// label17
+			// statusLowLabel
 			// 
-			this.label17.AutoSize = true;
-			this.label17.Location = new System.Drawing.Point(32, 55);
-			this.label17.Name = "label17";
-			this.label17.Size = new System.Drawing.Size(71, 13);
-			this.label17.TabIndex = 2;
-			this.label17.Text = "Status 0 (low)";
+			this.statusLowLabel.AutoSize = true;
+			this.statusLowLabel.Location = new System.Drawing.Point(32, 55);
+			this.statusLowLabel.Name = "statusLowLabel";
+			this.statusLowLabel.Size = new System.Drawing.Size(71, 13);
+			this.statusLowLabel.TabIndex = 2;
+			this.statusLowLabel.Text = "Status 0 (low)";
 			// 
-			// pictureBox16
+			// statusLowPictureBox
 			// 
-			this.pictureBox16.Image = global::ReadDigitalInputs.Properties.Resources.led_off;
-			this.pictureBox16.Location = new System.Drawing.Point(9, 52);
-			this.pictureBox16.Name = "pictureBox16";
-			this.pictureBox16.Size = new System.Drawing.Size(17, 16);
-			this.pictureBox16.TabIndex = 1;
-			this.pictureBox16.TabStop = false;
+			this.statusLowPictureBox.Image = global::ReadDigitalInputs.Properties.Resources.led_off;
+			this.statusLowPictureBox.Location = new System.Drawing.Point(9, 52);
+			this.statusLowPictureBox.Name = "statusLowPictureBox";
+			this.statusLowPictureBox.Size = new System.Drawing.Size(17, 16);
+			this.statusLowPictureBox.TabIndex = 1;
+			this.statusLowPictureBox.TabStop = false;
 			// 
 			// helpLabel
 			// 
@@ -2801,8 +2801,8 @@ namespace ReadDigitalInputs
 			((System.ComponentModel.ISupportInitialize)(this.inputPictureBox0)).EndInit();
 			this.helpBox.ResumeLayout(false);
 			this.helpBox.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(this.pictureBox17)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.pictureBox16)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.statusHighPictureBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.statusLowPictureBox)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.inputPictureBox1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.inputPictureBox2)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.inputPictureBox3)).EndInit();
