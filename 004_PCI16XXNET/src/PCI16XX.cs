@@ -39,10 +39,10 @@ namespace PCI16XX_NET
 
 		public static PCI16XX OpenBoard(int index)
 		{
-			PCI16XX obj = null;
+			PCI16XX card = null;
 
 			int boardNumber = 0;
-			IntPtr h = IntPtr.Zero;
+			IntPtr handle = IntPtr.Zero;
 
 			//검출된 PCI-16XX보드 갯수
 			if ((boardNumber = GetBoardNumber()) == -1)
@@ -59,18 +59,18 @@ namespace PCI16XX_NET
 			}
 
 			//PCI16XX_OpenBoardViaIndex
-			if (DllImport.i_PCI16XX_OpenBoardViaIndex((byte)index, ref h) != 0)
+			if (DllImport.i_PCI16XX_OpenBoardViaIndex((byte)index, ref handle) != 0)
 			{
 				//error
 				Console.WriteLine("i_PCI16XX_OpenBoardViaIndex failed");
 				return null;
 			}
 
-			obj = new PCI16XX();
-			obj.index = index;
-			obj.handle = h;
+			card = new PCI16XX();
+			card.index = index;
+			card.handle = handle;
 
-			return obj;
+			return card;
 		}
 
 		/// <summary>

@@ -2937,7 +2937,7 @@ namespace ReadDigitalInputs
 			}			
 			// Kept for the timer tick, which needs the count to pick the number of ports and to
 			// limit which indicators it updates.
-			_ioNumber = (int)dio_number;
+			_ioNumber = dio_number;
 			// This label sits under the text "Number of digital outputs", but it shows the same
 			// combined I/O count that sizes the input display.
 			this.digitalOutputNumberLabel.Text=dio_number.ToString();
