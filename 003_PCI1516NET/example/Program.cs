@@ -5,7 +5,7 @@ using PCI1516_NET;
 namespace PCI1516Example
 {
     /// <summary>
-    /// Opens board 0 and runs the jobs of the library on it, printing what each call returns.
+    /// Opens board 0, calls each function of the library on it and prints what each call returns.
     /// </summary>
     class Program
     {
